@@ -1,0 +1,12 @@
+namespace JALNERO.Open.SDKData.Data.Bizdata.eis.eismemberauthupdate
+{
+    using JALNERO.Open.SDKData.Data.core;
+
+    /// <summary>
+    /// No data beyond the base response.
+    /// </summary>
+    public class EisMemberAuthupdateResponseBizData:BaseResponseBizData
+    {
+
+    }
+}

@@ -1,0 +1,30 @@
+using JALNERO.Open.SDKData.Data.core;
+
+namespace JALNERO.Open.SDKData.Data.Bizdata.purchase.purchorderquery
+{
+    /// <summary>
+    ///根据条件查询采购单请求参数定义模型
+    /// </summary>
+    public class PurchOrderQueryRequestBizData : BaseRequestBizData
+    {
+        /// <summary>
+        /// 起始页数，默认起始页1
+        /// </summary>
+        public int pageIndex { get; set; }
+
+        /// <summary>
+        /// 每页页数，默认10条
+        /// </summary>
+        public int pageSize { get; set; }
+
+        /// <summary>
+        /// 仓库编码
+        /// </summary>
+        public string warehouseCode { get; set; }
+
+        /// <summary>
+        /// 外部规格编码
+        /// </summary>
+        public string outSkuCode { get; set; }
+    }
+}
