@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using JALNERO.Open.SDKData.Data;
@@ -37,13 +38,14 @@ namespace JALNERO.Open.SDKData.Tests
         {
             var fields = typeof(ApiEnum).GetFields(BindingFlags.Public | BindingFlags.Static);
             Assert.NotEmpty(fields);
+            var methods = new List<string>();
             foreach (var field in fields)
             {
                 var attribute = Assert.Single(field.GetCustomAttributes<EnumAttribute>());
                 Assert.False(string.IsNullOrWhiteSpace(attribute.Description), field.Name);
                 Assert.False(string.IsNullOrWhiteSpace(attribute.Method), field.Name);
+                methods.Add(attribute.Method);
             }
-            var methods = fields.Select(f => f.GetCustomAttribute<EnumAttribute>().Method).ToList();
             Assert.Equal(methods.Count, methods.Distinct(StringComparer.Ordinal).Count());
         }
 
