@@ -70,8 +70,8 @@ namespace JALNERO.Open.SDKData.Tests
             Assert.Equal(9.9m, (decimal)receive["sellAmount"]);
             var received = Wire.Read<CrmCardTicketReceiveResponseBizData>("""
                 {"ticketInstanceId":502,"ticketCode":"C-502",
-                 "customerDto":{"customerId":9,"integralBalance":300,"invoice":{"invoiceTitle":"ACME"}},
-                 "cardTicketSimple":{"ticketNo":"T01","relateGoods":{"skuName":"Red"}},
+                 "customerDto":{"customerId":9,"integralBalance":300,"preStorageBalance":50.5,"invoice":{"invoiceTitle":"ACME"}},
+                 "cardTicketSimple":{"ticketNo":"T01","totalDeductCost":99.5,"relateGoods":{"skuName":"Red"}},
                  "cardTicketGoodsDtoArr":[{"skuName":"Red","useCount":1}],
                  "channelInfoDto":{"channelType":4}}
                 """);
@@ -79,8 +79,10 @@ namespace JALNERO.Open.SDKData.Tests
             Assert.Equal("C-502", received.ticketCode);
             Assert.Equal(9L, received.customerDto.customerId);
             Assert.Equal(300L, received.customerDto.integralBalance);
+            Assert.Equal(50.5m, received.customerDto.preStorageBalance);
             Assert.Equal("ACME", received.customerDto.invoice.invoiceTitle);
             Assert.Equal("T01", received.cardTicketSimple.ticketNo);
+            Assert.Equal(99.5m, received.cardTicketSimple.totalDeductCost);
             Assert.Equal("Red", received.cardTicketSimple.relateGoods.skuName);
             Assert.Equal(1, Assert.Single(received.cardTicketGoodsDtoArr).useCount);
             Assert.Equal(4, received.channelInfoDto.channelType);

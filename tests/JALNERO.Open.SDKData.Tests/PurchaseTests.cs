@@ -52,13 +52,14 @@ namespace JALNERO.Open.SDKData.Tests
             Assert.Equal("S1", (string)query["outSkuCode"]);
             Assert.Equal(1, (int)query["pageIndex"]);
             var orders = Wire.Read<PurchOrderQueryResponseBizData>("""
-                {"purchOrder":[{"goodsNo":"G001","quantity":10,"relId":"R1","warehouseCode":"W1"}]}
+                {"purchOrder":[{"goodsNo":"G001","quantity":10,"relId":"R1","warehouseCode":"W1","lineColse":1}]}
                 """);
             var line = Assert.Single(orders.purchOrder);
             Assert.Equal("G001", line.goodsNo);
             Assert.Equal(10m, line.quantity);
             Assert.Equal("R1", line.relId);
             Assert.Equal("W1", line.warehouseCode);
+            Assert.Equal(1, line.lineColse);
 
             var createReturn = Wire.Send(new PurchReturnOrderCreateRequestBizData
             {

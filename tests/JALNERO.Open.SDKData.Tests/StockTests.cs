@@ -78,21 +78,23 @@ namespace JALNERO.Open.SDKData.Tests
             Assert.Equal("3", (string)docIn["warehouseId"]);
             Assert.Equal("2026-12-01", (string)docIn["startDate"]);
             var received = Wire.Read<GoodsDocInResponseBizData>("""
-                {"goodsdocNo":"RK01","inouttype":101,"trDate":"2026-12-05T14:00:00",
+                {"goodsdocNo":"RK01","inouttype":101,"comment":"back from store","trDate":"2026-12-05T14:00:00",
                  "goodsDocDetailList":[{"goodsNo":"G001","quantity":10,"isCertified":1}]}
                 """);
             Assert.Equal("RK01", received.goodsdocNo);
             Assert.Equal(101, received.inouttype);
+            Assert.Equal("back from store", received.comment);
             Assert.Equal(new DateTime(2026, 12, 5, 14, 0, 0), received.trDate);
             Assert.Equal("G001", received.goodsDocDetailList[0].goodsNo);
             Assert.Equal(10m, received.goodsDocDetailList[0].quantity);
             Assert.Equal(1, received.goodsDocDetailList[0].isCertified);
 
             var shipped = Wire.Read<GoodsDocOutResponseBizData>("""
-                {"goodsdocNo":"CK01","warehouseCode":"W1","goodsDocDetailList":[{"skuBarcode":"690001","quantity":3}]}
+                {"goodsdocNo":"CK01","warehouseCode":"W1","comment":"to store","goodsDocDetailList":[{"skuBarcode":"690001","quantity":3}]}
                 """);
             Assert.Equal("CK01", shipped.goodsdocNo);
             Assert.Equal("W1", shipped.warehouseCode);
+            Assert.Equal("to store", shipped.comment);
             Assert.Equal("690001", shipped.goodsDocDetailList[0].skuBarcode);
             Assert.Equal(3m, shipped.goodsDocDetailList[0].quantity);
         }

@@ -22,10 +22,7 @@ namespace JALNERO.Open.SDKData.Data.Bizdata.crm.crmcardticketreceive
         public decimal canDeductCost { get; set; }
         public int sendTotal { get; set; }
         public bool autoBinding { get; set; }
-        /// <summary>
-        /// An int, while canDeductCost and the other deduction limits are decimal.
-        /// </summary>
-        public int totalDeductCost { get; set; }
+        public decimal totalDeductCost { get; set; }
         public ValidityInfo validity { get; set; }
         public bool canRandom { get; set; }
         public int mustBindCustomer { get; set; }

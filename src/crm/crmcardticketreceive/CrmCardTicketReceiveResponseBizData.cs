@@ -87,10 +87,7 @@ namespace JALNERO.Open.SDKData.Data.Bizdata.crm.crmcardticketreceive
         public string contacts { get; set; }
         public int age { get; set; }
         public decimal debtAmountMax { get; set; }
-        /// <summary>
-        /// An int here, while the list response uses decimal.
-        /// </summary>
-        public int preStorageBalance { get; set; }
+        public decimal preStorageBalance { get; set; }
         public long customerId { get; set; }
         public decimal debtAmount { get; set; }
         /// <summary>

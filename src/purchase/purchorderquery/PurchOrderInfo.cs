@@ -130,7 +130,7 @@ namespace JALNERO.Open.SDKData.Data.Bizdata.purchase.purchorderquery
         /// <summary>
         /// 行关闭
         /// </summary>
-        private Byte lineColse { get; set; }
+        public Byte lineColse { get; set; }
 
         /// <summary>
         /// 申请入库数量

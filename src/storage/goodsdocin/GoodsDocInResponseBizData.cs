@@ -141,7 +141,7 @@ namespace JALNERO.Open.SDKData.Data.Bizdata.storage.goodsdocin
         /// <summary>
         /// 备注
         /// </summary>
-        public Int64 comment { get; set; }
+        public String comment { get; set; }
 
 
         /// <summary>

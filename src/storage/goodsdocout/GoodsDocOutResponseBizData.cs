@@ -142,7 +142,7 @@ namespace JALNERO.Open.SDKData.Data.Bizdata.storage.goodsdocout
         /// <summary>
         /// 备注
         /// </summary>
-        public Int64 comment { get; set; }
+        public String comment { get; set; }
 
 
         /// <summary>
