@@ -52,7 +52,7 @@ namespace JALNERO.Open.SDKData.Data.Bizdata.crm.crmcustomerlist
         public int age { get; set; }
         /// <summary>
         /// debtAmountMax and preStorageBalance are decimal, but debtAmount is int here.
-        /// CustomerInfo uses other types for these fields, so values cannot be copied across
+        /// CustomerInfo holds debtAmount as a decimal, so it cannot be copied across
         /// without conversion.
         /// </summary>
         public decimal debtAmountMax { get; set; }
