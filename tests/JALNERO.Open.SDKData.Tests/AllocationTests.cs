@@ -6,7 +6,7 @@ using Xunit;
 namespace JALNERO.Open.SDKData.Tests
 {
     /// <summary>
-    /// Job 2: stock transfers.
+    /// Stock transfers.
     /// </summary>
     public class AllocationTests
     {

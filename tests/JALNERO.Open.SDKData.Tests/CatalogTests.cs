@@ -18,7 +18,7 @@ namespace JALNERO.Open.SDKData.Tests
             typeof(ApiEnum).GetField(operation.ToString()).GetCustomAttribute<EnumAttribute>();
 
         /// <summary>
-        /// Job 1: a caller reads an operation's method and description through EnumAttribute.
+        /// A caller reads an operation's method and description through EnumAttribute.
         /// </summary>
         [Fact]
         public void MethodAndDescriptionAreReadFromTheAttribute()
@@ -50,7 +50,7 @@ namespace JALNERO.Open.SDKData.Tests
         }
 
         /// <summary>
-        /// Job 15: every response built on BaseResponseBizData gives back the reply's contextId
+        /// Every response built on BaseResponseBizData gives back the reply's contextId
         /// through the context-id interface.
         /// </summary>
         [Fact]

@@ -14,12 +14,12 @@ using Xunit;
 namespace JALNERO.Open.SDKData.Tests
 {
     /// <summary>
-    /// Jobs 3 and 4: coupons and cards, and customers.
+    /// Coupons and cards, and customers.
     /// </summary>
     public class CrmTests
     {
         /// <summary>
-        /// Job 3: CARDTICKETLIST, CARDTICKETQUERY, CARDTICKETRECEIVE and CARDTICKETWRITEOFF.
+        /// CARDTICKETLIST, CARDTICKETQUERY, CARDTICKETRECEIVE and CARDTICKETWRITEOFF.
         /// </summary>
         [Fact]
         public void CouponsAndCardsAreListedQueriedReceivedAndWrittenOff()
@@ -107,7 +107,7 @@ namespace JALNERO.Open.SDKData.Tests
         }
 
         /// <summary>
-        /// Job 4: CUSTOMERADD, CUSTOMEREDIT, CUSTOMERLIST and STORAGEUPDATE.
+        /// CUSTOMERADD, CUSTOMEREDIT, CUSTOMERLIST and STORAGEUPDATE.
         /// </summary>
         [Fact]
         public void CustomersAreAddedEditedListedAndRecharged()

@@ -12,7 +12,7 @@ using Xunit;
 namespace JALNERO.Open.SDKData.Tests
 {
     /// <summary>
-    /// Job 5: e-invoices.
+    /// E-invoices.
     /// </summary>
     public class EisTests
     {

@@ -7,7 +7,7 @@ using Xunit;
 namespace JALNERO.Open.SDKData.Tests
 {
     /// <summary>
-    /// Job 6: warehouse accounts.
+    /// Warehouse accounts.
     /// </summary>
     public class JdwmsTests
     {

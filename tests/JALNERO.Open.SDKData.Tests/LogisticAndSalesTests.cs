@@ -5,12 +5,12 @@ using Xunit;
 namespace JALNERO.Open.SDKData.Tests
 {
     /// <summary>
-    /// Jobs 7 and 12: logistics companies and sales channels.
+    /// Logistics companies and sales channels.
     /// </summary>
     public class LogisticAndSalesTests
     {
         /// <summary>
-        /// Job 7: LOGISTICGET.
+        /// LOGISTICGET.
         /// </summary>
         [Fact]
         public void LogisticCompaniesAreLookedUp()
@@ -31,7 +31,7 @@ namespace JALNERO.Open.SDKData.Tests
         }
 
         /// <summary>
-        /// Job 12: SALESGET.
+        /// SALESGET.
         /// </summary>
         [Fact]
         public void SalesChannelsAreLookedUp()

@@ -13,12 +13,12 @@ using Xunit;
 namespace JALNERO.Open.SDKData.Tests
 {
     /// <summary>
-    /// Jobs 8, 9 and 10: warehouse orders, order push and order queries.
+    /// Warehouse orders, order push and order queries.
     /// </summary>
     public class OrderTests
     {
         /// <summary>
-        /// Job 8: ORDERBASECREATE, ORDERBASECANCEL, ORDERPICK, ORDERWEIGH and ORDERSORTLIST.
+        /// ORDERBASECREATE, ORDERBASECANCEL, ORDERPICK, ORDERWEIGH and ORDERSORTLIST.
         /// </summary>
         [Fact]
         public void WarehouseOrdersAreCreatedCancelledPackedWeighedAndSorted()
@@ -92,7 +92,7 @@ namespace JALNERO.Open.SDKData.Tests
         }
 
         /// <summary>
-        /// Job 9: ORDERPUSH sends shop batches with their orders, goods, coupons and services.
+        /// ORDERPUSH sends shop batches with their orders, goods, coupons and services.
         /// </summary>
         [Fact]
         public void OrdersArePushedInShopBatches()
@@ -147,7 +147,7 @@ namespace JALNERO.Open.SDKData.Tests
         }
 
         /// <summary>
-        /// Job 10: TRADEFULLINFOGET, standard and customized, with their rows.
+        /// TRADEFULLINFOGET, standard and customized, with their rows.
         /// </summary>
         [Fact]
         public void TradesAreQueriedStandardAndCustomized()

@@ -9,7 +9,7 @@ using Xunit;
 namespace JALNERO.Open.SDKData.Tests
 {
     /// <summary>
-    /// Job 11: purchases.
+    /// Purchases.
     /// </summary>
     public class PurchaseTests
     {

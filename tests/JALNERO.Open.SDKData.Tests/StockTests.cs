@@ -11,12 +11,12 @@ using Xunit;
 namespace JALNERO.Open.SDKData.Tests
 {
     /// <summary>
-    /// Jobs 13 and 14: stocktakes, and goods and stock documents.
+    /// Stocktakes, and goods and stock documents.
     /// </summary>
     public class StockTests
     {
         /// <summary>
-        /// Job 13: STOCKTAKECREATE and STOCKTAKEGET.
+        /// STOCKTAKECREATE and STOCKTAKEGET.
         /// </summary>
         [Fact]
         public void StocktakesAreCreatedAndQueried()
@@ -53,7 +53,7 @@ namespace JALNERO.Open.SDKData.Tests
         }
 
         /// <summary>
-        /// Job 14: STORAGEGOODSLIST, GOODSASSISTBARCODECREATE, GOODSDOCIN and GOODSDOCOUT.
+        /// STORAGEGOODSLIST, GOODSASSISTBARCODECREATE, GOODSDOCIN and GOODSDOCOUT.
         /// </summary>
         [Fact]
         public void GoodsAndStockDocumentsAreRead()
