@@ -44,7 +44,7 @@ namespace JALNERO.Open.SDKData.Data.Bizdata.allocation.allocatecreate
         public int inStatus { get; set; }
         public string memo { get; set; }
         /// <summary>
-        /// decimal totals; the shown code does not check them against the detail rows.
+        /// decimal totals; they are not checked against the detail rows.
         /// </summary>
         public decimal goodsCount { get; set; }
         public decimal skuCount { get; set; }

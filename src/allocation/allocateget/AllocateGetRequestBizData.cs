@@ -9,7 +9,7 @@ namespace JALNERO.Open.SDKData.Data.Bizdata.allocation.allocateget
     {
         public string outWarehouseCode { get; set; }
         /// <summary>
-        /// pageSize and pageIndex are sent as set; the shown code applies no default or bounds.
+        /// pageSize and pageIndex are sent as set, with no default or bounds.
         /// </summary>
         public int pageSize { get; set; }
         public string inWarehouseCode { get; set; }

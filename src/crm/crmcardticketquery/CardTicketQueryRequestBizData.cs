@@ -10,7 +10,7 @@ namespace JALNERO.Open.SDKData.Data.Bizdata.crm.crmcardticketquery
         public long customerId { get; set; }
         public bool filter { get; set; }
         /// <summary>
-        /// Channel ids filter. May be null; the shown code sets no default.
+        /// Channel ids filter. May be null; no default is set.
         /// </summary>
         public long[] channelldArr { get; set; }
     }

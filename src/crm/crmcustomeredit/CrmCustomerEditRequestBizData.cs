@@ -17,7 +17,7 @@ namespace JALNERO.Open.SDKData.Data.Bizdata.crm.crmcustomeredit
         public string country { get; set; }
         public string vipPassword { get; set; }
         /// <summary>
-        /// The list fields may be null; the shown code never creates them.
+        /// The list fields may be null; nothing here creates them.
         /// </summary>
         public List<CustomerSource> customerSourceArr { get; set; }
         public string referee { get; set; }

@@ -23,8 +23,7 @@ namespace JALNERO.Open.SDKData.Data.Bizdata.crm.crmcustomerlist
         public string customerCode { get; set; }
 
         /// <summary>
-        /// pageSize and pageIndex are sent as set; the shown code applies no default or range
-        /// check.
+        /// pageSize and pageIndex are sent as set, with no default or range check.
         /// </summary>
         public int pageSize { get; set; }
 

@@ -3,9 +3,8 @@ using Newtonsoft.Json;
 namespace JALNERO.Open.SDKData.Data.Bizdata.order.orderweighing
 {
     /// <summary>
-    /// Request body for recording a parcel's weight and size. Per the existing comment on volume, a
-    /// zero volume makes the server ignore length, width and height. All of them default to 0 when
-    /// left unset.
+    /// Request body for recording a parcel's weight and size. A zero or missing volume makes the
+    /// server ignore length, width and height. All of them default to 0 when left unset.
     /// </summary>
     public  class OrderWeighingRequestBizData: BaseRequestBizData
     {

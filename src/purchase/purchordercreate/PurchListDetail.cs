@@ -98,8 +98,8 @@ namespace JALNERO.Open.SDKData.Data.Bizdata.purchase.purchordercreate
         public Int64 relld { get; set; }
 
         /// <summary>
-        /// Status code with no summary. It is an int and reads as 0 when not set, so an unset value
-        /// cannot be told apart from a real 0. Its allowed values are not defined in this model.
+        /// Status code. It is an int and reads as 0 when not set, so an unset value cannot be told
+        /// apart from a real 0.
         /// </summary>
         public int updateStatus { get; set; }
 

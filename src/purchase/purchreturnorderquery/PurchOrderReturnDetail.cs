@@ -6,7 +6,7 @@ namespace JALNERO.Open.SDKData.Data.Bizdata.purchase.purchreturnorderquery
     /// One return line, linked to its header by headId. Quantities and amounts are decimal, and the
     /// status fields are bytes. recDate is a non-nullable DateTime, so an absent date shows up as
     /// DateTime.MinValue. Out, settlement and apply-out quantities are tracked separately from
-    /// quantity. This model neither enforces nor computes any relation among them.
+    /// quantity. This type neither enforces nor computes any relation among them.
     /// </summary>
     public class PurchOrderReturnDetail
     {

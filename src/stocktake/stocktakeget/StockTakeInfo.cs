@@ -5,9 +5,8 @@ namespace JALNERO.Open.SDKData.Data.Bizdata.stocktake.stocktakeget
 {
     /// <summary>
     /// Stocktake header. Its lines are in stockTakeDetailViews, which may be null or empty. status
-    /// is a byte whose summary lists 0, 1 and 2; other values are not covered by that summary.
-    /// stocktakeDate is a non-nullable DateTime, so a missing date reads as DateTime.MinValue, not
-    /// null.
+    /// is a byte: 0 not audited, 1 audited, 2 voided. stocktakeDate is a non-nullable DateTime, so
+    /// a missing date reads as DateTime.MinValue, not null.
     /// </summary>
     public class StockTakeInfo
     {

@@ -14,9 +14,8 @@ namespace JALNERO.Open.SDKData.Data.Bizdata.storage.goodsdocin
 
 
         /// <summary>
-        /// Value field with no summary. Decimal, so it reads as 0 when the service omits it. Any
-        /// link to the cu price and the quantity is not shown here, so do not derive one from the
-        /// other.
+        /// Value field. Decimal, so it reads as 0 when the service omits it. It is taken as sent,
+        /// not derived from cuPrice and the quantity.
         /// </summary>
         public Decimal cuValue { get; set; }
 
@@ -40,8 +39,8 @@ namespace JALNERO.Open.SDKData.Data.Bizdata.storage.goodsdocin
 
 
         /// <summary>
-        /// Value field with no summary, paired with cuValue. Decimal keeps money exact and defaults
-        /// to 0 when absent. Any relation to quantity or the cost fields is not shown here.
+        /// Value field, paired with cuValue. Decimal keeps money exact and defaults to 0 when
+        /// absent. It is taken as sent, not derived from quantity or the cost fields.
         /// </summary>
         public Decimal trValue { get; set; }
 
@@ -137,8 +136,7 @@ namespace JALNERO.Open.SDKData.Data.Bizdata.storage.goodsdocin
 
 
         /// <summary>
-        /// Price counterpart to cuValue. It has no summary, so its meaning is not fixed by this
-        /// model.
+        /// Price counterpart to cuValue.
         /// </summary>
         public Decimal cuPrice { get; set; }
 

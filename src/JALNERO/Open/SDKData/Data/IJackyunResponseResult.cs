@@ -6,7 +6,7 @@ namespace JALNERO.Open.SDKData.Data
     public interface IJackyunResponseResult
     {
         /// <summary>
-        /// An interface member declared public, which C# 8 allows on .NET Core 3.1.
+        /// Context id of the reply.
         /// </summary>
         public string ContextId { get; set; }
     }
